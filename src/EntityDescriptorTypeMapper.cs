@@ -30,9 +30,8 @@ namespace Saml2Metadata
             // every other metadata type leave Items unset.
             if (src.GetType() == typeof(RichSpMetadata) || src.GetType() == typeof(BasicSpMetadata))
             {
-                // The "as" cast yields null for a BasicSpMetadata that does not derive from
-                // RichSpMetadata, so SpMapper.Map then receives null.
-                var type = SpMapper.Map(src as RichSpMetadata);
+                // BasicSpMetadata derives from RichSpMetadata, so the "as" cast holds for both.
+                var type = new MetadataMapper().Map(src as RichSpMetadata);
                 EntityDescriptorType.Items = new object[] { type };
             }
             return EntityDescriptorType;

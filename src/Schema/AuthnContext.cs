@@ -1205,4 +1205,86 @@ namespace Saml2Metadata.Schema {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:oasis:names:tc:SAML:2.0:ac")]
+    public enum GenerationMechanism {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("principal-chosen")]
+        principalchosen,
+        
+        /// <remarks/>
+        random,
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:SAML:2.0:ac", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        ADSL,
+        
+        /// <remarks/>
+        HTTP,
+        
+        /// <remarks/>
+        IPSec,
+        
+        /// <remarks/>
+        ISDN,
+        
+        /// <remarks/>
+        MobileNetworkEndToEndEncryption,
+        
+        /// <remarks/>
+        MobileNetworkNoEncryption,
+        
+        /// <remarks/>
+        MobileNetworkRadioEncryption,
+        
+        /// <remarks/>
+        PSTN,
+        
+        /// <remarks/>
+        SSL,
+        
+        /// <remarks/>
+        WTLS,
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:SAML:2.0:ac")]
+    public enum DeviceTypeType {
+        
+        /// <remarks/>
+        hardware,
+        
+        /// <remarks/>
+        software,
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:SAML:2.0:ac")]
+    public enum booleanType {
+        
+        /// <remarks/>
+        @true,
+        
+        /// <remarks/>
+        @false,
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:SAML:2.0:ac")]
+    [System.Xml.Serialization.XmlRootAttribute("ActivationLimit", Namespace="urn:oasis:names:tc:SAML:2.0:ac", IsNullable=false)]
+    public partial class ActivationLimitType {
+    }
 }

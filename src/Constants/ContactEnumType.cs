@@ -1,0 +1,11 @@
+namespace Saml2Metadata.Constants
+{
+    public enum ContactEnumType
+    {
+        Technical,
+        Administrative,
+        Support,
+        Billing,
+        Other,
+    }
+}
