@@ -61,7 +61,9 @@ namespace Saml2Metadata
             spSsoDescriptor.ArtifactResolutionService = src.ArtifactResolutionServices != null ? RoleMapper.MapEach(src.ArtifactResolutionServices) : null;
             spSsoDescriptor.SingleLogoutService = src.SingleLogoutServiceEndpoints != null ? this.MapEach(src.SingleLogoutServiceEndpoints) : null;
             spSsoDescriptor.AuthnRequestsSigned = src.AuthnRequestsSigned;
+            spSsoDescriptor.AuthnRequestsSignedSpecified = true;
             spSsoDescriptor.WantAssertionsSigned = src.WantAssertionsSigned;
+            spSsoDescriptor.WantAssertionsSignedSpecified = true;
             spSsoDescriptor.cacheDuration = !string.IsNullOrEmpty(src.CacheDuration) ? RoleMapper.ConvertToXmlCachedDuration(src.CacheDuration) : null;
             // Always a one-element array. On the way back, only the first entry is read.
             spSsoDescriptor.protocolSupportEnumeration = [src.ProtocolSupportEnumeration];
@@ -629,7 +631,7 @@ namespace Saml2Metadata
             return DSigSerializer.Default.ReadKeyInfo(reader);
         }
 
-        private string SerializeToStringXml<T>(T item)
+        internal static string SerializeToStringXml<T>(T item)
             where T : class
         {
             var xml = string.Empty;

@@ -79,8 +79,18 @@ namespace Saml2Metadata.Schema {
         public string lang { get; set; }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute()]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string[] Text { get; set; }
+        
+        /// <summary>
+        /// mdui:Keywords is a list, so its text holds the values apart by spaces; XmlSerializer
+        /// would write a string[] text with nothing between them.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get => this.Text == null ? null : string.Join(" ", this.Text);
+            set => this.Text = value?.Split(' ', System.StringSplitOptions.RemoveEmptyEntries);
+        }
     }
     
     /// <remarks/>
