@@ -11,16 +11,21 @@ if (args.Length == 2 && args[0] == "read")
 {
     var entity = serializer.Deserialize(File.ReadAllText(args[1]));
     Console.WriteLine($"entityID: {entity.EntityID}");
-    foreach (var item in entity.ObjectItems)
+    foreach (SSODescriptor role in entity.ObjectItems)
     {
-        if (item is not SSODescriptor role)
+        var endpoints = role.ArtifactResolutionServices.Concat(role.SingleLogoutServices).Concat(role.ManageNameIdServices);
+        if (role is IDPSSODescriptor idp)
         {
-            continue;
+            Console.WriteLine("IdP");
+            endpoints = idp.SingleSignOnServices.Concat(idp.NameIdMappingServices).Concat(idp.AssertionIdRequestServices).Concat(endpoints);
+        }
+        else
+        {
+            Console.WriteLine("SP");
+            endpoints = ((SPSSODescriptor)role).AssertionConsumerServices.Concat(endpoints);
         }
 
-        Console.WriteLine(role is IDPSSODescriptor ? "IdP" : "SP");
-        Endpoint[] endpoints = role is IDPSSODescriptor idp ? idp.SingleSignOnServices : ((SPSSODescriptor)role).AssertionConsumerServices;
-        foreach (var endpoint in endpoints.Concat(role.ArtifactResolutionServices).Concat(role.SingleLogoutServices))
+        foreach (var endpoint in endpoints)
         {
             Console.WriteLine($"  endpoint {endpoint.Binding} {endpoint.Location}");
         }
