@@ -407,12 +407,12 @@ namespace Saml2Metadata
                 ValidUntil = src.validUntil,
                 EntityID = src.entityID,
                 Id = src.ID,
-                ObjectItems = src.Items,
+                ObjectItems = new object[src.Items?.Length ?? 0],
                 ContactPersons = src.ContactPerson != null ? MapEach(src.ContactPerson) : null,
                 Organization = src.Organization != null ? Map(src.Organization) : null,
             };
 
-            object[]? items = src.Items;
+            object[]? items = src.Items ?? [];
 
             if (items.Length != 0)
             {
@@ -420,7 +420,8 @@ namespace Saml2Metadata
                 foreach (var item in items)
                 {
                     // Only exact IDP and SP descriptor types are converted. Each converted one
-                    // goes into the next slot counting from 0, in the order found.
+                    // goes into the next slot counting from 0, in the order found, and the slots
+                    // left over are cut off below.
                     if (item.GetType() == typeof(IDPSSODescriptorType))
                     {
                         var idpSSODescriptorValue = Map(item as IDPSSODescriptorType);
@@ -441,6 +442,8 @@ namespace Saml2Metadata
                         }
                     }
                 }
+
+                entityDescriptor.ObjectItems = entityDescriptor.ObjectItems[..index];
             }
 
             return entityDescriptor;
@@ -572,17 +575,17 @@ namespace Saml2Metadata
         }
 
         /// <summary>
-        /// Keeps only key descriptors whose use equals keyTypes. Each X509Certificate element is
-        /// decoded from base64, and bad base64 throws FormatException.
+        /// Keeps only key descriptors whose use equals keyTypes, and those without a use, which
+        /// serve both. Each X509Certificate element is decoded from base64, and bad base64 throws
+        /// FormatException.
         /// </summary>
         public X509Certificate2[]? MapEach(KeyDescriptorType[]? src, KeyTypes keyTypes)
         {
-            var keyDescriptors = src.Where(x => x.use == keyTypes).ToArray();
+            var keyDescriptors = src.Where(x => !x.useSpecified || x.use == keyTypes).ToArray();
 
             if (keyDescriptors.Count() > 0 || keyDescriptors != null)
             {
-                X509Certificate2[]? x509Certificate2Items = new X509Certificate2[keyDescriptors.Length];
-                int index = 0;
+                var x509Certificate2Items = new List<X509Certificate2>();
 
                 foreach (var item in keyDescriptors)
                 {
@@ -594,16 +597,12 @@ namespace Saml2Metadata
                         {
                             // Certificates are added in document order across all matching
                             // descriptors.
-                            x509Certificate2Items[index] = new X509Certificate2(Convert.FromBase64String(xmlDsigCertificates));
-                            if (index < src.Length)
-                            {
-                                index++;
-                            }
+                            x509Certificate2Items.Add(new X509Certificate2(Convert.FromBase64String(xmlDsigCertificates)));
                         }
                     }
                 }
 
-                return x509Certificate2Items;
+                return x509Certificate2Items.ToArray();
             }
 
             return [];

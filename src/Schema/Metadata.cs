@@ -343,6 +343,10 @@ namespace Saml2Metadata.Schema {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public KeyTypes use { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool useSpecified { get; set; }
     }
     
     /// <remarks/>

@@ -59,18 +59,37 @@ namespace Saml2Metadata.Tests
         public void KeyDescriptorsSplitByUse()
         {
             var signing = TestCertificates.Create("CN=signing");
+            var secondSigning = TestCertificates.Create("CN=second signing");
             var encryption = TestCertificates.Create("CN=encryption");
+            var both = TestCertificates.Create("CN=both");
             var xml = "<md:SPSSODescriptor xmlns:md=\"urn:oasis:names:tc:SAML:2.0:metadata\" xmlns:ds=\"http://www.w3.org/2000/09/xmldsig#\">"
                 + TestCertificates.KeyDescriptorXml("encryption", encryption)
-                + TestCertificates.KeyDescriptorXml("signing", signing)
+                + TestCertificates.KeyDescriptorXml("signing", signing, secondSigning)
+                + TestCertificates.KeyDescriptorXml(null, both)
                 + "</md:SPSSODescriptor>";
             var keyDescriptors = ((SPSSODescriptorType)new XmlSerializer(typeof(SPSSODescriptorType))
                 .Deserialize(XmlReader.Create(new StringReader(xml)))).KeyDescriptor;
 
             var mapper = new MetadataMapper();
 
-            Assert.Equal(signing, Assert.Single(mapper.MapEach(keyDescriptors, KeyTypes.signing)));
-            Assert.Equal(encryption, Assert.Single(mapper.MapEach(keyDescriptors, KeyTypes.encryption)));
+            Assert.Equal([signing, secondSigning, both], mapper.MapEach(keyDescriptors, KeyTypes.signing));
+            Assert.Equal([encryption, both], mapper.MapEach(keyDescriptors, KeyTypes.encryption));
+        }
+
+        [Fact]
+        public void ReadingConvertsOnlyIdpAndSpDescriptorsAndLeavesTheSourceAlone()
+        {
+            var source = new EntityDescriptorType { Items = [new OtherRoleDescriptorType(), new SPSSODescriptorType()] };
+
+            var entity = new MetadataMapper().MapEntity(source);
+
+            Assert.IsType<SPSSODescriptor>(Assert.Single(entity.ObjectItems));
+            Assert.IsType<OtherRoleDescriptorType>(source.Items[0]);
+            Assert.IsType<SPSSODescriptorType>(source.Items[1]);
+        }
+
+        private class OtherRoleDescriptorType : SSODescriptorType
+        {
         }
     }
 }

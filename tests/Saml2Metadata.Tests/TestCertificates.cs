@@ -13,11 +13,14 @@ namespace Saml2Metadata.Tests
             return request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
         }
 
-        public static string KeyDescriptorXml(string use, X509Certificate2 certificate)
+        /// <summary>
+        /// A null use leaves the attribute out.
+        /// </summary>
+        public static string KeyDescriptorXml(string use, params X509Certificate2[] certificates)
         {
-            return $"<md:KeyDescriptor use=\"{use}\"><ds:KeyInfo><ds:X509Data><ds:X509Certificate>"
-                + Convert.ToBase64String(certificate.RawData)
-                + "</ds:X509Certificate></ds:X509Data></ds:KeyInfo></md:KeyDescriptor>";
+            return (use == null ? "<md:KeyDescriptor>" : $"<md:KeyDescriptor use=\"{use}\">") + "<ds:KeyInfo><ds:X509Data>"
+                + string.Concat(Array.ConvertAll(certificates, c => $"<ds:X509Certificate>{Convert.ToBase64String(c.RawData)}</ds:X509Certificate>"))
+                + "</ds:X509Data></ds:KeyInfo></md:KeyDescriptor>";
         }
     }
 }
