@@ -25,16 +25,16 @@ namespace Saml2Metadata
                 validUntil = src.ValidUntil,
                 entityID = src.EntityID,
                 ID = src.Id,
-                ContactPerson = src.ContactPersons.All(c => c.IsEmpty()) ? null : RoleMapper.MapEach(src.ContactPersons),
-                Organization = src.Organization.IsEmpty() ? null : Map(src.Organization)
+                ContactPerson = src.ContactPersons == null || src.ContactPersons.All(c => c.IsEmpty()) ? null : RoleMapper.MapEach(src.ContactPersons),
+                Organization = src.Organization == null || src.Organization.IsEmpty() ? null : Map(src.Organization)
             };
 
-            // The result of this cast feeds Map(RichSpMetadata) directly. Items always ends up
-            // holding exactly one SP descriptor.
+            // An SP entity gets exactly one SP descriptor in Items. Any other entity is not a
+            // RichSpMetadata, so the cast gives null and Items stays unset.
             var richSpMetadata = src as RichSpMetadata;
-            var richSpMetadataRoleDescriptor = Map(richSpMetadata);
+            var richSpMetadataRoleDescriptor = richSpMetadata != null ? Map(richSpMetadata) : null;
 
-            entity.Items = [richSpMetadataRoleDescriptor];
+            entity.Items = richSpMetadataRoleDescriptor != null ? [richSpMetadataRoleDescriptor] : null;
 
             return entity;
         }
@@ -69,6 +69,7 @@ namespace Saml2Metadata
             spSsoDescriptor.protocolSupportEnumeration = [src.ProtocolSupportEnumeration];
             spSsoDescriptor.Extensions = src.Extensions != null ? this.Map(src.Extensions) : null;
             spSsoDescriptor.AttributeConsumingService = src.AttributeConsumingService != null ? this.MapEach(src.AttributeConsumingService) : null;
+            spSsoDescriptor.KeyDescriptor = src.SigningCertificates != null ? this.MapEach(src.SigningCertificates, KeyTypes.signing) : null;
 
             return spSsoDescriptor;
         }
@@ -606,6 +607,23 @@ namespace Saml2Metadata
             }
 
             return [];
+        }
+
+        /// <summary>
+        /// One key descriptor with that use for each certificate, its ds:KeyInfo holding the
+        /// certificate's base64 in ds:X509Data, as MapEach(KeyDescriptorType[], KeyTypes) reads it.
+        /// </summary>
+        public KeyDescriptorType[] MapEach(X509Certificate2[] src, KeyTypes keyTypes)
+        {
+            var document = new XmlDocument();
+
+            return Array.ConvertAll(src, certificate =>
+            {
+                var x509Data = document.CreateElement("ds", "X509Data", XmlSignatureConstants.Namespace);
+                x509Data.AppendChild(document.CreateElement("ds", "X509Certificate", XmlSignatureConstants.Namespace)).InnerText = Convert.ToBase64String(certificate.RawData);
+
+                return new KeyDescriptorType { use = keyTypes, useSpecified = true, KeyInfo = new KeyInfoType { Any = [x509Data] } };
+            });
         }
 
         /// <summary>

@@ -131,12 +131,29 @@ namespace Saml2Metadata.Tests
         }
 
         [Fact]
+        public void ReadsAnEntityWithNoIdpOrSpRoleAndMapsItBack()
+        {
+            var xml = "<md:EntityDescriptor xmlns:md=\"urn:oasis:names:tc:SAML:2.0:metadata\" entityID=\"https://aa.example.org\">"
+                + $"<md:AttributeAuthorityDescriptor protocolSupportEnumeration=\"{Protocol}\"/>"
+                + "</md:EntityDescriptor>";
+
+            var entity = serializer.Deserialize(xml);
+
+            Assert.Empty(entity.ObjectItems);
+            var entityType = new MetadataMapper().MapEntity(entity);
+            Assert.Equal("https://aa.example.org", entityType.entityID);
+            Assert.Null(entityType.Items);
+        }
+
+        [Fact]
         public void SpMetadataReadsBackAsWritten()
         {
             var entity = serializer.Deserialize(serializer.Serialize(RichSp()));
 
             Assert.Equal("1.00:00:00", entity.CacheDuration);
             var sp = Assert.IsType<SPSSODescriptor>(Assert.Single(entity.ObjectItems));
+            Assert.Equal("CN=sp signing", Assert.Single(sp.SigningCertificates).Subject);
+            Assert.Empty(sp.EncryptingCertificates);
             Assert.True(sp.AuthnRequestsSignedFieldSpecified);
             Assert.Equal(["https://sp.example.org/acs/1", "https://sp.example.org/acs/2"], sp.AssertionConsumerServices.Select(e => e.Location));
             Assert.Equal([0, 1], sp.AssertionConsumerServices.Select(e => e.Index));
@@ -213,6 +230,7 @@ namespace Saml2Metadata.Tests
                     ],
                 },
                 AdditionalMetadataLocations = [new AdditionalMetadataLocation { Namespace = "urn:example:ns", Value = "https://sp.example.org/more.xml" }],
+                SigningCertificates = [TestCertificates.Create("CN=sp signing")],
             };
         }
     }
