@@ -31,7 +31,7 @@ namespace Saml2Metadata
                 SigningCertificates = src.KeyDescriptor != null ? RoleMapper.MapEach(src.KeyDescriptor, KeyTypes.signing) :  new X509Certificate2[] {},
                 Id = src.ID,
                 ValidUntil= src.validUntil,
-                CacheDuration= src.cacheDuration,
+                CacheDuration= !string.IsNullOrEmpty(src.cacheDuration) ? RoleMapper.ConvertFromXmlCachedDuration(src.cacheDuration) : null,
                 
             };
 

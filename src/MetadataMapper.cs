@@ -475,7 +475,7 @@ namespace Saml2Metadata
                 SigningCertificates = src.KeyDescriptor != null ? MapEach(src.KeyDescriptor, KeyTypes.signing) : [],
                 Id = src.ID,
                 ValidUntil = src.validUntil,
-                CacheDuration = src.cacheDuration
+                CacheDuration = !string.IsNullOrEmpty(src.cacheDuration) ? RoleMapper.ConvertFromXmlCachedDuration(src.cacheDuration) : null
             };
         }
 
@@ -500,7 +500,7 @@ namespace Saml2Metadata
                 SigningCertificates = src.KeyDescriptor != null ? MapEach(src.KeyDescriptor, KeyTypes.signing) : [],
                 Id = src.ID,
                 ValidUntil = src.validUntil,
-                CacheDuration = src.cacheDuration
+                CacheDuration = !string.IsNullOrEmpty(src.cacheDuration) ? RoleMapper.ConvertFromXmlCachedDuration(src.cacheDuration) : null
             };
         }
 
