@@ -14,7 +14,7 @@ namespace Saml2Metadata
         {
             // An empty cache duration and a ValidUntil of DateTime.MinValue are both treated as
             // absent; validUntilSpecified tells the serializer whether to write validUntil.
-            var EntityDescriptorType = new EntityDescriptorType
+            var entity = new EntityDescriptorType
             {
                 cacheDuration = !string.IsNullOrEmpty(src.CacheDuration) ? RoleMapper.ConvertToXmlCachedDuration(src.CacheDuration) : null,
                 validUntilSpecified= src.ValidUntil == System.DateTime.MinValue? false: true,
@@ -23,7 +23,7 @@ namespace Saml2Metadata
                 ID = src.Id,
                 ContactPerson = src.ContactPersons != null? RoleMapper.MapEach(src.ContactPersons) : null,    
                 Organization = src.Organization != null? RoleMapper.Map(src.Organization) : null,
-                Extensions = src.Extensions != null ? MapEach(src.Extensions) : null,
+                Extensions = src.Extensions != null ? Map(src.Extensions) : null,
                 AdditionalMetadataLocation = src.AdditionalMetadataLocations != null ? MapEach(src.AdditionalMetadataLocations) : new AdditionalMetadataLocationType[] { }
             };
             // Only an exact RichSpMetadata or BasicSpMetadata gets a role item; subclasses and
@@ -31,10 +31,9 @@ namespace Saml2Metadata
             if (src.GetType() == typeof(RichSpMetadata) || src.GetType() == typeof(BasicSpMetadata))
             {
                 // BasicSpMetadata derives from RichSpMetadata, so the "as" cast holds for both.
-                var type = new MetadataMapper().Map(src as RichSpMetadata);
-                EntityDescriptorType.Items = new object[] { type };
+                entity.Items = new object[] { new MetadataMapper().Map(src as RichSpMetadata) };
             }
-            return EntityDescriptorType;
+            return entity;
         }
 
         /// <summary>
@@ -66,7 +65,7 @@ namespace Saml2Metadata
         /// Only DigestMethod and SigningMethod items are carried over; any other entry in src.Any
         /// is dropped. A null src yields an empty ExtensionsType with Any left unset.
         /// </summary>
-        public static ExtensionsType MapEach(Extension src)
+        public static ExtensionsType Map(Extension src)
         {
             var destination =  new ExtensionsType();
             List<object> list = new List<object>();
@@ -76,16 +75,14 @@ namespace Saml2Metadata
                 // entries.
                 foreach(object item in src.Any)
                 {
-                    if (item is DigestMethod)
+                    if (item is DigestMethod digestExtension)
                     {
-                        DigestMethod digestExtension = (DigestMethod)item;
                         DigestMethodType1 digestMethod = new DigestMethodType1();
                         digestMethod.Algorithm = digestExtension.Algorithm;
                         list.Add(digestMethod);
                     }
-                    if(item is SigningMethod)
+                    if(item is SigningMethod signingExtension)
                     {
-                        SigningMethod signingExtension = (SigningMethod)item;
                         SigningMethodType signingMethod = new SigningMethodType() { 
                         Algorithm = signingExtension.Algorithm,
                         MinKeySize = signingExtension.MinKeySize,
