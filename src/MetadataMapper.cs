@@ -425,8 +425,7 @@ namespace Saml2Metadata
                     // left over are cut off below.
                     if (item.GetType() == typeof(IDPSSODescriptorType))
                     {
-                        var idpSSODescriptorValue = Map(item as IDPSSODescriptorType);
-                        entityDescriptor.ObjectItems[index] = idpSSODescriptorValue;
+                        entityDescriptor.ObjectItems[index] = Map(item as IDPSSODescriptorType);
                         if (index < items.Length)
                         {
                             index++;
@@ -435,8 +434,7 @@ namespace Saml2Metadata
 
                     if (item.GetType() == typeof(SPSSODescriptorType))
                     {
-                        var spSSODescriptorValue = Map(item as SPSSODescriptorType);
-                        entityDescriptor.ObjectItems[index] = spSSODescriptorValue;
+                        entityDescriptor.ObjectItems[index] = Map(item as SPSSODescriptorType);
                         if (index < items.Length)
                         {
                             index++;
@@ -523,7 +521,7 @@ namespace Saml2Metadata
                         IsDefaultFieldSpecified = item.isDefaultSpecified,
                         ServiceDescriptions = MapEach(item.ServiceDescription),
                         ServiceNames = MapEach(item.ServiceName),
-                        Index = (ushort)item.index,
+                        Index = item.index,
                         RequestedAttributes = MapEach(item.RequestedAttribute),
                     };
 
@@ -558,7 +556,7 @@ namespace Saml2Metadata
                         GivenName = item.GivenName,
                         TelephoneNumbers = item.TelephoneNumber,
                         Surname = item.SurName,
-                        ContactType = (ContactEnumType?)MapEnum(item.contactType),
+                        ContactType = MapEnum(item.contactType),
                     };
 
                     if (i < src.Length)
@@ -651,7 +649,6 @@ namespace Saml2Metadata
         internal static string SerializeToStringXml<T>(T item)
             where T : class
         {
-            var xml = string.Empty;
             var serializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
             using (var ms = new MemoryStream())
             {
@@ -659,10 +656,8 @@ namespace Saml2Metadata
                 // The serializer leaves the stream at its end. Without rewinding, ReadToEnd would
                 // return an empty string.
                 ms.Position = 0;
-                xml = new StreamReader(ms).ReadToEnd();
+                return new StreamReader(ms).ReadToEnd();
             }
-
-            return xml;
         }
 
         /// <summary>
@@ -736,7 +731,7 @@ namespace Saml2Metadata
                         Location = item.Location,
                         ResponseLocation = item.ResponseLocation,
                         Binding = item.Binding,
-                        Index = (ushort)item.index,
+                        Index = item.index,
                         IsDefault = item.isDefault,
                         IsDefaultSpecified = item.isDefaultSpecified
                     };
