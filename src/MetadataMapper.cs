@@ -368,15 +368,15 @@ namespace Saml2Metadata
                         anyObjects.Add(uiInfoType);
                     }
 
-                    if (item is DiscoHints discoHintsValues)
+                    if (item is DiscoHints discoHints)
                     {
                         var discoHintsType = new DiscoHintsType();
                         // Same parallel-array rule as for UIInfo: the names below must match these
                         // three entries position by position.
                         discoHintsType.Items = [
-                            discoHintsValues.DomainHint,
-                            discoHintsValues.IPHint,
-                            discoHintsValues.GeolocationHint
+                            discoHints.DomainHint,
+                            discoHints.IPHint,
+                            discoHints.GeolocationHint
                         ];
 
                         discoHintsType.ItemsElementName =
@@ -543,13 +543,13 @@ namespace Saml2Metadata
         {
             if (src?.Count() > 0 || src != null)
             {
-                var contactTypeValues = new ContactPerson[src.Count()];
+                var contactPersonValues = new ContactPerson[src.Count()];
 
                 int i = 0;
 
                 foreach (var item in src)
                 {
-                    contactTypeValues[i] = new ContactPerson
+                    contactPersonValues[i] = new ContactPerson
                     {
                         Company = item.Company,
                         EmailAddresses = item.EmailAddress,
@@ -565,7 +565,7 @@ namespace Saml2Metadata
                     }
                 }
 
-                return contactTypeValues;
+                return contactPersonValues;
             }
             else
             {
@@ -590,13 +590,13 @@ namespace Saml2Metadata
                 {
                     var keyData = ReadKeyInfo(item.KeyInfo);
 
-                    foreach (var xmlDsigItem in keyData.X509Data)
+                    foreach (var x509Data in keyData.X509Data)
                     {
-                        foreach (var xmlDsigCertificates in xmlDsigItem.Certificates)
+                        foreach (var certificate in x509Data.Certificates)
                         {
                             // Certificates are added in document order across all matching
                             // descriptors.
-                            x509Certificate2Items.Add(new X509Certificate2(Convert.FromBase64String(xmlDsigCertificates)));
+                            x509Certificate2Items.Add(new X509Certificate2(Convert.FromBase64String(certificate)));
                         }
                     }
                 }
