@@ -17,7 +17,7 @@ namespace Saml2Metadata
             var entity = new EntityDescriptorType
             {
                 cacheDuration = !string.IsNullOrEmpty(src.CacheDuration) ? RoleMapper.ConvertToXmlCachedDuration(src.CacheDuration) : null,
-                validUntilSpecified= src.ValidUntil == System.DateTime.MinValue? false: true,
+                validUntilSpecified= src.ValidUntil != System.DateTime.MinValue,
                 validUntil = src.ValidUntil,
                 entityID = src.EntityID,
                 ID = src.Id,
